@@ -38,6 +38,7 @@ namespace TextBoxControl
 			set
             {
                 Str = value;
+                this.textBox1.Text = value;
 			}
 		}
 		#endregion
@@ -116,6 +117,10 @@ namespace TextBoxControl
 		{
 			// YunSuanFu holds the pending operator: "1" add, "2" subtract, "3" multiply, "4"
 			// divide. Any other value, such as "00", matches no case, so nothing is computed.
+			// A lone point typed on the keyboard counts as 0, so double.Parse below and in the
+			// operator buttons gets a number.
+			if(Str==".")
+				Str="0";
 			switch(YunSuanFu)
 			{
 				case "1":
@@ -191,6 +196,7 @@ namespace TextBoxControl
 		{
 			v1=0;
 			v2=0;
+			YunSuanFu="00";
 			Str="";
 			this.textBox1.Text="0";
 		}

@@ -126,6 +126,10 @@ namespace TextBoxControl.Tests
 				Assert.Equal("0.5", host.Entry.Text);
 				host.Press("B_J", "B_D");
 				Assert.Equal("0.", host.Entry.Text);
+
+				// 归零也去掉待算的运算符。
+				host.Press("B_JJ", "B_Cancel", "B_N7", "B_ok");
+				Assert.Equal("7", host.Entry.Text);
 			}
 		}
 
@@ -164,6 +168,12 @@ namespace TextBoxControl.Tests
 				Assert.Equal("20", host.Box.Text);
 				Assert.False(host.PanelShown);
 				Assert.Equal(21, host.Box.Height);
+
+				// 键盘只输入一个小数点，按作 0。
+				host.ClickPicture("B_1");
+				host.Entry.Text = ".";
+				host.Press("B_J", "B_N5", "B_ok");
+				Assert.Equal("5", host.Entry.Text);
 			}
 		}
 
@@ -232,6 +242,8 @@ namespace TextBoxControl.Tests
 				Assert.Equal("15", host.Box.Text);
 				host.Box.kill();
 				Assert.Equal("0.00", host.Entry.Text);
+				host.Box.Text = "12.5";
+				Assert.Equal("12.5", host.Entry.Text);
 			}
 		}
 
