@@ -270,7 +270,7 @@ namespace TextBoxControl
             this.B_ok.Size = new System.Drawing.Size(96, 20);
             this.B_ok.TabIndex = 0;
             this.B_ok.Text = "= 确定";
-            this.B_ok.Click += new System.EventHandler(this.button2_Click);
+            this.B_ok.Click += new System.EventHandler(this.B_ok_Click);
             // 
             // B_1
             // 
@@ -282,7 +282,7 @@ namespace TextBoxControl
             this.B_1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.B_1.TabIndex = 3;
             this.B_1.TabStop = false;
-            this.B_1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.B_1.Click += new System.EventHandler(this.B_1_Click);
             // 
             // pictureBox1
             // 
@@ -293,7 +293,7 @@ namespace TextBoxControl
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox1.TabIndex = 4;
             this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click_1);
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             // 
             // TextBoxControl
             // 

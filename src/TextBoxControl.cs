@@ -166,7 +166,7 @@ namespace TextBoxControl
 		/// <summary>
 		/// 执行=计算
 		/// </summary>
-		private void button2_Click(object sender, System.EventArgs e)
+		private void B_ok_Click(object sender, System.EventArgs e)
 		{
 			Cacul();
 			this.Height=21;
@@ -478,7 +478,7 @@ namespace TextBoxControl
 		/// <summary>
 		///用户单击计算显示或隐藏计算器执行的事件处理函数
 		/// </summary>
-		private void pictureBox1_Click(object sender, System.EventArgs e)
+		private void B_1_Click(object sender, System.EventArgs e)
 		{
 			// Opening or closing the calculator starts a new calculation with no pending operator.
 			Str="";
@@ -505,7 +505,7 @@ namespace TextBoxControl
 		/// <summary>
 		/// 用户单击图片时隐藏计算器执行的事件处理函数
 		/// </summary>
-		private void pictureBox1_Click_1(object sender, System.EventArgs e)
+		private void pictureBox1_Click(object sender, System.EventArgs e)
 		{
             if (this.textBox1.Text.Trim() == "")
                 this.textBox1.Text = "0.00";			
